@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+using game.service;
+
+namespace game.service.data
+{
+  [global::System.Serializable, ProtoContract(Name=@"MsgSetAutoFightInfoResult")]
+  public class MsgSetAutoFightInfoResult : IExtensible
+  {
+    private IExtension extensionObject;
+
+    public MsgSetAutoFightInfoResult() {}
+  
+    private string _Result = "";
+    [DefaultValue("")]
+    [ProtoMember(1, IsRequired = false, Name=@"Result", DataFormat = DataFormat.Default)]
+    public string Result
+    {
+      get { return _Result; }
+      set { _Result = value; }
+    }
+    IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+  
+}

@@ -1,0 +1,34 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace game.service.data
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgBombMineData")]
+    public class MsgBombMineData : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        private int _CharacterId = default(int);
+        private int _BowbType = default(int);
+
+        public MsgBombMineData() {}
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"CharacterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int CharacterId
+        {
+            get { return _CharacterId; }
+            set { _CharacterId = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"BowbType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int BowbType
+        {
+            get { return _BowbType; }
+            set { _BowbType = value; }
+        }
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

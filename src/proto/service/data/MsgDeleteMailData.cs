@@ -1,0 +1,28 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace game.service.data
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgDeleteMailData")]
+    public class MsgDeleteMailData : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        private int _CharacterId = default(int);
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"CharacterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int CharacterId
+        {
+            get { return _CharacterId; }
+            set { _CharacterId = value; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _MailId = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMemberAttribute(2, Name=@"MailId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> MailId
+        {
+            get { return _MailId; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006
