@@ -12,7 +12,7 @@ if (args.Length < 2)
 }
 
 var request = new MsgLoginData { UserAccount = args[0], UserPassWord = args[1] };
-var stream = new MemoryStream();
+using var stream = new MemoryStream();
 Serializer.Serialize(stream, request);
 Console.WriteLine("MsgLoginData bytes: " + Convert.ToHexString(stream.ToArray()).ToLowerInvariant());
 

@@ -23,18 +23,18 @@ namespace GameProtocols.Tests
         [Fact]
         public void FieldsAtTheirDefaultAreNotWritten()
         {
-            Assert.Equal("", Wire.Encode(new MsgLoginData()));
-            Assert.Equal("", Wire.Encode(new MsgFightResult()));
-            Assert.Equal("", Wire.Encode(new StructGuildDinnerInfo()));
-            Assert.Equal("", Wire.Encode(new MsgLoginData { UserAccount = "", PlatformId = 0 }));
-            Assert.Equal("", Wire.Encode(new MsgFightResult { FResult = MsgFightResult.FightResult.WIN }));
-            Assert.Equal("", Wire.Encode(new StructFightRoleInitInfo
+            Wire.AssertEncodes("", new MsgLoginData());
+            Wire.AssertEncodes("", new MsgFightResult());
+            Wire.AssertEncodes("", new StructGuildDinnerInfo());
+            Wire.AssertEncodes("", new MsgLoginData { UserAccount = "", PlatformId = 0 });
+            Wire.AssertEncodes("", new MsgFightResult { FResult = MsgFightResult.FightResult.WIN });
+            Wire.AssertEncodes("", new StructFightRoleInitInfo
             {
                 Type = StructFightRoleInitInfo.RoleType.CHARACTER,
                 Horde = StructFightRoleInitInfo.HordeType.ATTACK_HORDE,
-            }));
+            });
             // A field whose proto default is not zero: its default stays off the wire, its zero goes on it.
-            Assert.Equal("", Wire.Encode(new MsgSetFightPetData { FightFlg = 1 }));
+            Wire.AssertEncodes("", new MsgSetFightPetData { FightFlg = 1 });
             Wire.AssertEncodes("1800", new MsgSetFightPetData { FightFlg = 0 });
         }
 
