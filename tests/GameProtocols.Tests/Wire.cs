@@ -9,18 +9,13 @@ namespace GameProtocols.Tests
     /// lower case; the spaces in an expected or received hex string only part the fields for reading.</summary>
     internal static class Wire
     {
-        public static string Encode<T>(T message)
+        public static void AssertEncodes<T>(string expectedHex, T message)
         {
             using (var stream = new MemoryStream())
             {
                 Serializer.Serialize(stream, message);
-                return Convert.ToHexString(stream.ToArray()).ToLowerInvariant();
+                Assert.Equal(expectedHex.Replace(" ", ""), Convert.ToHexString(stream.ToArray()).ToLowerInvariant());
             }
-        }
-
-        public static void AssertEncodes<T>(string expectedHex, T message)
-        {
-            Assert.Equal(expectedHex.Replace(" ", ""), Encode(message));
         }
 
         public static T Decode<T>(string hex)
