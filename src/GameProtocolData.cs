@@ -448,8 +448,8 @@ namespace game.service.data
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"SturctItemInfo")]
-    public class SturctItemInfo : global::ProtoBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"StructItemInfo")]
+    public class StructItemInfo : global::ProtoBuf.IExtensible
     {
         private int _ItemId = default(int);
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"ItemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -697,10 +697,10 @@ namespace game.service.data
             set { _IsInstance = value; }
         }
 
-        private SturctItemInfo _ItemInfo = null;
+        private StructItemInfo _ItemInfo = null;
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"ItemInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public SturctItemInfo ItemInfo
+        public StructItemInfo ItemInfo
         {
             get { return _ItemInfo; }
             set { _ItemInfo = value; }

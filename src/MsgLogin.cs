@@ -1,7 +1,7 @@
 namespace game.service.data
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StrucPlatformUC")]
-	public class StrucPlatformUC : global::ProtoBuf.IExtensible
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructPlatformUC")]
+	public class StructPlatformUC : global::ProtoBuf.IExtensible
 	{
 		private const string __default_Sid = @"";
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"Sid", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -49,7 +49,7 @@ namespace game.service.data
 		private int? _PlatformId;
 		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"UCPlatform", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public StrucPlatformUC UCPlatform { get; set; }
+		public StructPlatformUC UCPlatform { get; set; }
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -29,9 +29,9 @@ namespace game.service.data
       get { return _PackSize; }
       set { _PackSize = value; }
     }
-    private readonly List<SturctItemInfo> _ItemInfo = new List<SturctItemInfo>();
+    private readonly List<StructItemInfo> _ItemInfo = new List<StructItemInfo>();
     [ProtoMember(3, Name=@"ItemInfo", DataFormat = DataFormat.Default)]
-    public List<SturctItemInfo> ItemInfo
+    public List<StructItemInfo> ItemInfo
     {
       get { return _ItemInfo; }
     }

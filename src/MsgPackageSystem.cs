@@ -40,9 +40,9 @@ namespace game.service.data
 		}
 		private int? _FightPower;
 
-		private readonly global::System.Collections.Generic.List<SturctItemInfo> _EquipmentInfo = new global::System.Collections.Generic.List<SturctItemInfo>();
+		private readonly global::System.Collections.Generic.List<StructItemInfo> _EquipmentInfo = new global::System.Collections.Generic.List<StructItemInfo>();
 		[global::ProtoBuf.ProtoMemberAttribute(3, Name=@"EquipmentInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<SturctItemInfo> EquipmentInfo
+		public global::System.Collections.Generic.List<StructItemInfo> EquipmentInfo
 		{
 			get { return _EquipmentInfo; }
 		}

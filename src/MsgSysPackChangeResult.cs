@@ -13,16 +13,16 @@ namespace game.service.data
       get { return _Result; }
       set { _Result = value; }
     }
-    private readonly global::System.Collections.Generic.List<game.service.data.SturctItemInfo> _NewItemInfos = new global::System.Collections.Generic.List<game.service.data.SturctItemInfo>();
+    private readonly global::System.Collections.Generic.List<game.service.data.StructItemInfo> _NewItemInfos = new global::System.Collections.Generic.List<game.service.data.StructItemInfo>();
     [global::ProtoBuf.ProtoMemberAttribute(2, Name=@"NewItemInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<game.service.data.SturctItemInfo> NewItemInfos
+    public global::System.Collections.Generic.List<game.service.data.StructItemInfo> NewItemInfos
     {
       get { return _NewItemInfos; }
     }
   
-    private readonly global::System.Collections.Generic.List<game.service.data.SturctItemInfo> _ItemInfos = new global::System.Collections.Generic.List<game.service.data.SturctItemInfo>();
+    private readonly global::System.Collections.Generic.List<game.service.data.StructItemInfo> _ItemInfos = new global::System.Collections.Generic.List<game.service.data.StructItemInfo>();
     [global::ProtoBuf.ProtoMemberAttribute(3, Name=@"ItemInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<game.service.data.SturctItemInfo> ItemInfos
+    public global::System.Collections.Generic.List<game.service.data.StructItemInfo> ItemInfos
     {
       get { return _ItemInfos; }
     }

@@ -89,7 +89,7 @@ namespace GameProtocols.Tests
             Assert.Equal(("ok", 12, 30, 800, 1, 1, 1, 1765000000), (tower.Result, tower.TowerLayer, tower.TowerMaxLayer,
                 tower.TowerCoin, tower.TowerResetTimes, tower.TowerResetFreeTimes, tower.TowerGetRewardFlg, tower.TowerFastFightStartTime));
 
-            var ranking = Wire.Decode<StrucRoleFighTowerInfo>("0805 101e 1a0b08f1a2042828ba0102426f");
+            var ranking = Wire.Decode<StructRoleFightTowerInfo>("0805 101e 1a0b08f1a2042828ba0102426f");
             Assert.Equal((5, 30, 70001, 40, "Bo"), (ranking.FightTowerRanking, ranking.FightTowerMax,
                 ranking.Enemy.Id, ranking.Enemy.Level, ranking.Enemy.RoleName));
         }

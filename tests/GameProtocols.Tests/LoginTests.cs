@@ -13,7 +13,7 @@ namespace GameProtocols.Tests
                 UserAccount = "hero",
                 UserPassWord = "pw",
                 PlatformId = 3,
-                UCPlatform = new StrucPlatformUC { Sid = "uc1" },
+                UCPlatform = new StructPlatformUC { Sid = "uc1" },
             });
             var login = Wire.Decode<MsgLoginResult>("0a026f6b 10e907 1a0131 20f0a204 2a0777656c636f6d65");
             Assert.Equal(("ok", 1001, "1", 70000, "welcome"),

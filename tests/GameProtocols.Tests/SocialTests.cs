@@ -28,7 +28,7 @@ namespace GameProtocols.Tests
             Assert.Equal((70001, 1, 0), (enemy.MatrixInfo[0].RoleId, enemy.MatrixInfo[0].MatrixPosition, enemy.MatrixInfo[0].FightIndex));
             Assert.Equal((9, 2, 1), (enemy.MatrixInfo[1].RoleId, enemy.MatrixInfo[1].MatrixPosition, enemy.MatrixInfo[1].FightIndex));
 
-            var ranking = Wire.Decode<StrucRoleAthleticRankingInfo>("080c 120908f1a204ba0102426f");
+            var ranking = Wire.Decode<StructRoleAthleticRankingInfo>("080c 120908f1a204ba0102426f");
             Assert.Equal((12, 70001, "Bo"), (ranking.AthleticRanking, ranking.Enemy.Id, ranking.Enemy.RoleName));
             var award = Wire.Decode<StructAthleticAwardItem>("08b917 1002 1803");
             Assert.Equal((3001, 2, 3), (award.ItemTempletId, award.Counts, award.Quailty));

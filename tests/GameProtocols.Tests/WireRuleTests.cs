@@ -62,7 +62,7 @@ namespace GameProtocols.Tests
         [Fact]
         public void FieldsANewerPeerSendsSurviveADecodeAndReEncode()
         {
-            // Unknown fields 9 (varint) and 10 (string) at the top, and 3 inside the nested StrucPlatformUC.
+            // Unknown fields 9 (varint) and 10 (string) at the top, and 3 inside the nested StructPlatformUC.
             var login = Wire.Decode<MsgLoginData>("0a026869 4807 5203616263 2205 0a0178 1801");
             Assert.Equal(("hi", "x"), (login.UserAccount, login.UCPlatform.Sid));
             Assert.Equal(7, Extensible.GetValue<int>(login, 9));

@@ -3,8 +3,8 @@ using ProtoBuf;
 using System.ComponentModel;
 namespace game.service.data
 {
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"StrucRoleFighTowerInfo")]
-    public partial class StrucRoleFighTowerInfo : global::ProtoBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"StructRoleFightTowerInfo")]
+    public partial class StructRoleFightTowerInfo : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
 

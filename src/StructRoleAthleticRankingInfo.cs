@@ -3,8 +3,8 @@ using ProtoBuf;
 using System.ComponentModel;
 namespace game.service.data
 {
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"StrucRoleAthleticRankingInfo")]
-    public partial class StrucRoleAthleticRankingInfo : global::ProtoBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"StructRoleAthleticRankingInfo")]
+    public partial class StructRoleAthleticRankingInfo : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
 
