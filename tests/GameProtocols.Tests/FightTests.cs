@@ -71,10 +71,10 @@ namespace GameProtocols.Tests
             var boss = Wire.Decode<MsgAddFightBossTimesResult>("0a026f6b 12056164646564 1804");
             Assert.Equal(("ok", "added", 4), (boss.Result, boss.ResultMsg, boss.FightBossRemind));
 
-            Wire.AssertEncodes("08f0a204", new MsgGetAutoFightIngoData { CharacterId = 70000 });
-            var auto = Wire.Decode<MsgGetAutoFightIngoResult>("0a026f6b 1001 1801 3001");
+            Wire.AssertEncodes("08f0a204", new MsgGetAutoFightInfoData { CharacterId = 70000 });
+            var auto = Wire.Decode<MsgGetAutoFightInfoResult>("0a026f6b 1001 1801 3001");
             Assert.Equal(("ok", 1, 1, 0, 0, 1), (auto.Result, auto.SellWhiteEquip, auto.SellGreenEquip,
-                auto.SellBluEquip, auto.SellPurpleEquip, auto.SellNotJobEquip));
+                auto.SellBlueEquip, auto.SellPurpleEquip, auto.SellNotJobEquip));
 
             Wire.AssertEncodes("08f0a204 1001 1801 3001",
                 new MsgSetAutoFightInfoData { CharacterId = 70000, SellWhiteEquip = 1, SellGreenEquip = 1, SellNotJobEquip = 1 });

@@ -5,12 +5,12 @@ using game.service;
 
 namespace game.service.data
 {
-  [global::System.Serializable, ProtoContract(Name=@"MsgGetAutoFightIngoData")]
-  public class MsgGetAutoFightIngoData : IExtensible
+  [global::System.Serializable, ProtoContract(Name=@"MsgGetAutoFightInfoData")]
+  public class MsgGetAutoFightInfoData : IExtensible
   {
     private IExtension extensionObject;
 
-    public MsgGetAutoFightIngoData() {}
+    public MsgGetAutoFightInfoData() {}
   
     private int _CharacterId = default(int);
     [DefaultValue(default(int))]

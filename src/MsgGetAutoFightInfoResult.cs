@@ -5,12 +5,12 @@ using game.service;
 
 namespace game.service.data
 {
-  [global::System.Serializable, ProtoContract(Name=@"MsgGetAutoFightIngoResult")]
-  public class MsgGetAutoFightIngoResult : IExtensible
+  [global::System.Serializable, ProtoContract(Name=@"MsgGetAutoFightInfoResult")]
+  public class MsgGetAutoFightInfoResult : IExtensible
   {
     private IExtension extensionObject;
 
-    public MsgGetAutoFightIngoResult() {}
+    public MsgGetAutoFightInfoResult() {}
   
     private string _Result = "";
     [DefaultValue("")]
@@ -36,13 +36,13 @@ namespace game.service.data
       get { return _SellGreenEquip; }
       set { _SellGreenEquip = value; }
     }
-    private int _SellBluEquip = default(int);
+    private int _SellBlueEquip = default(int);
     [DefaultValue(default(int))]
-    [ProtoMember(4, IsRequired = false, Name=@"SellBluEquip", DataFormat = DataFormat.TwosComplement)]
-    public int SellBluEquip
+    [ProtoMember(4, IsRequired = false, Name=@"SellBlueEquip", DataFormat = DataFormat.TwosComplement)]
+    public int SellBlueEquip
     {
-      get { return _SellBluEquip; }
-      set { _SellBluEquip = value; }
+      get { return _SellBlueEquip; }
+      set { _SellBlueEquip = value; }
     }
     private int _SellPurpleEquip = default(int);
     [DefaultValue(default(int))]
