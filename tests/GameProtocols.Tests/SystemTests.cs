@@ -35,11 +35,11 @@ namespace GameProtocols.Tests
         [Fact]
         public void Job14_WorldBoss()
         {
-            Wire.AssertEncodes("08f0a204", new MsgEnterInWordBossData { CharacterId = 70000 });
-            var entered = Wire.Decode<MsgEnterInWordBossResult>("0a026f6b 1202696e");
+            Wire.AssertEncodes("08f0a204", new MsgEnterInWorldBossData { CharacterId = 70000 });
+            var entered = Wire.Decode<MsgEnterInWorldBossResult>("0a026f6b 1202696e");
             Assert.Equal(("ok", "in"), (entered.Result, entered.ResultMsg));
-            Wire.AssertEncodes("08f0a204", new MsgEnterOutWordBossData { CharacterId = 70000 });
-            var left = Wire.Decode<MsgEnterOutWordBossResult>("0a026f6b 12036f7574");
+            Wire.AssertEncodes("08f0a204", new MsgEnterOutWorldBossData { CharacterId = 70000 });
+            var left = Wire.Decode<MsgEnterOutWorldBossResult>("0a026f6b 12036f7574");
             Assert.Equal(("ok", "out"), (left.Result, left.ResultMsg));
 
             Wire.AssertEncodes("08f0a204", new MsgGetWorldBossTopTenData { CharacterId = 70000 });

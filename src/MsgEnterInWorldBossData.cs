@@ -1,8 +1,8 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 namespace game.service.data
 {
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgEnterInWordBossData")]
-    public class MsgEnterInWordBossData : global::ProtoBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgEnterInWorldBossData")]
+    public class MsgEnterInWorldBossData : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         private int _CharacterId = default(int);

@@ -1,8 +1,8 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 namespace game.service.data
 {
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgEnterOutWordBossResult")]
-    public class MsgEnterOutWordBossResult : global::ProtoBuf.IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgEnterOutWorldBossResult")]
+    public class MsgEnterOutWorldBossResult : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
         private string _Result = "";
