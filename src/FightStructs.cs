@@ -370,8 +370,8 @@ namespace game.service.data
         #endregion
     }
 
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"StructTiggerBuff")]
-    public class StructTiggerBuff : IExtensible
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"StructTriggerBuff")]
+    public class StructTriggerBuff : IExtensible
     {
         private int _BUFFId = default(int);
         [ProtoMember(1, IsRequired = false, Name = @"BUFFId", DataFormat = DataFormat.TwosComplement)]
@@ -680,13 +680,13 @@ namespace game.service.data
             }
         }
 
-        private readonly List<StructTiggerBuff> _TiggerBuff = new List<StructTiggerBuff>();
-        [ProtoMember(17, Name = @"TiggerBuff", DataFormat = DataFormat.Default)]
-        public List<StructTiggerBuff> TiggerBuff
+        private readonly List<StructTriggerBuff> _TriggerBuff = new List<StructTriggerBuff>();
+        [ProtoMember(17, Name = @"TriggerBuff", DataFormat = DataFormat.Default)]
+        public List<StructTriggerBuff> TriggerBuff
         {
             get
             {
-                return _TiggerBuff;
+                return _TriggerBuff;
             }
         }
 

@@ -35,8 +35,8 @@ namespace GameProtocols.Tests
             Assert.Equal((9001, StructBattlefieldUserInfo.HordeType.DEFEND_HORDE, -120),
                 (struck.RoleId, struck.Horde, struck.HpChange));
             Assert.Equal(new[] { 7, 8 }, struck.BuffList);
-            Assert.Equal((7, 1, 5), (struck.TiggerBuff[0].BUFFId, struck.TiggerBuff[0].EffectType, struck.TiggerBuff[0].EffectValue));
-            Assert.Equal(8, struck.TiggerBuff[1].BUFFId);
+            Assert.Equal((7, 1, 5), (struck.TriggerBuff[0].BUFFId, struck.TriggerBuff[0].EffectType, struck.TriggerBuff[0].EffectValue));
+            Assert.Equal(8, struck.TriggerBuff[1].BUFFId);
             Assert.Equal((9002, -80, 1), (step.EffectGroup[1].RoleId, step.EffectGroup[1].HpChange, step.EffectGroup[1].IsBeCri));
 
             Assert.Equal((3001, 1, 2, 1), (result.LootInfo[0].ItemId, result.LootInfo[0].ItemCount,
