@@ -505,13 +505,13 @@ namespace game.service.data
             set { _ItemFightPower = value; }
         }
 
-        private int _ItemQulity = default(int);
-        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"ItemQulity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        private int _ItemQuality = default(int);
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"ItemQuality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int ItemQulity
+        public int ItemQuality
         {
-            get { return _ItemQulity; }
-            set { _ItemQulity = value; }
+            get { return _ItemQuality; }
+            set { _ItemQuality = value; }
         }
 
         private StructEquipAttribute _Attribute = null;
@@ -634,13 +634,13 @@ namespace game.service.data
             set { _ItemTempletId = value; }
         }
 
-        private int _ItemQuailty = default(int);
-        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"ItemQuailty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        private int _ItemQuality = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"ItemQuality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int ItemQuailty
+        public int ItemQuality
         {
-            get { return _ItemQuailty; }
-            set { _ItemQuailty = value; }
+            get { return _ItemQuality; }
+            set { _ItemQuality = value; }
         }
 
         private int _ItemType = default(int);

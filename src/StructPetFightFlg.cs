@@ -71,13 +71,13 @@ namespace game.service.data
             set { _FightPower = value; }
         }
 
-        private int _Quailty = 0;
-        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"Quailty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        private int _Quality = 0;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"Quality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(0)]
-        public int Quailty
+        public int Quality
         {
-            get { return _Quailty; }
-            set { _Quailty = value; }
+            get { return _Quality; }
+            set { _Quality = value; }
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

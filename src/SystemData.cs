@@ -26,13 +26,13 @@ namespace game.service.data
             set { _Counts = value; }
         }
 
-        private int _Quailty = default(int);
-        [ProtoMember(3, IsRequired = false, Name = @"Quailty", DataFormat = DataFormat.TwosComplement)]
+        private int _Quality = default(int);
+        [ProtoMember(3, IsRequired = false, Name = @"Quality", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
-        public int Quailty
+        public int Quality
         {
-            get { return _Quailty; }
-            set { _Quailty = value; }
+            get { return _Quality; }
+            set { _Quality = value; }
         }
 
         private IExtension extensionObject;
@@ -61,13 +61,13 @@ namespace game.service.data
             set { _Counts = value; }
         }
 
-        private int _Quailty = default(int);
-        [ProtoMember(3, IsRequired = false, Name = @"Quailty", DataFormat = DataFormat.TwosComplement)]
+        private int _Quality = default(int);
+        [ProtoMember(3, IsRequired = false, Name = @"Quality", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
-        public int Quailty
+        public int Quality
         {
-            get { return _Quailty; }
-            set { _Quailty = value; }
+            get { return _Quality; }
+            set { _Quality = value; }
         }
 
         private IExtension extensionObject;

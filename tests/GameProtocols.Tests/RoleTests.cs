@@ -24,7 +24,7 @@ namespace GameProtocols.Tests
             Assert.Equal("ok", flags.Result);
             var fighting = flags.PetFightFlgs[0];
             Assert.Equal((9, 1, 4001, 22, 2, 3), (fighting.PetId, fighting.FightFlg, fighting.PetTemletId,
-                fighting.Level, fighting.FightIndex, fighting.Quailty));
+                fighting.Level, fighting.FightIndex, fighting.Quality));
             Assert.Equal((10, 0, 4002), (flags.PetFightFlgs[1].PetId, flags.PetFightFlgs[1].FightFlg, flags.PetFightFlgs[1].PetTemletId));
 
             var cultivate = Wire.Decode<StructPetCultivate>("0864 1014 180f 200a");
@@ -49,8 +49,8 @@ namespace GameProtocols.Tests
             var finished = Wire.Decode<MsgFinishRoleTaskResult>("0a026f6b 1864 20f403 30c801 4a0708b91710021801 4a0708ba1710011803 500a");
             Assert.Equal(("ok", 100, 500, 200, 10), (finished.Result, finished.TaskMainID, finished.AwardExp,
                 finished.AwardMoney, finished.AwardAreaPoint));
-            Assert.Equal((3001, 2, 1), (finished.AwardItems[0].ItemTempletId, finished.AwardItems[0].Counts, finished.AwardItems[0].Quailty));
-            Assert.Equal((3002, 1, 3), (finished.AwardItems[1].ItemTempletId, finished.AwardItems[1].Counts, finished.AwardItems[1].Quailty));
+            Assert.Equal((3001, 2, 1), (finished.AwardItems[0].ItemTempletId, finished.AwardItems[0].Counts, finished.AwardItems[0].Quality));
+            Assert.Equal((3002, 1, 3), (finished.AwardItems[1].ItemTempletId, finished.AwardItems[1].Counts, finished.AwardItems[1].Quality));
 
             var sync = Wire.Decode<MsgSyncRoleTaskStatusResult>("0a026f6b 120410642002 1802");
             Assert.Equal(("ok", 100, 2, 2), (sync.Result, sync.task.TaskMainId, sync.task.TaskStatus, sync.Status));

@@ -31,7 +31,7 @@ namespace GameProtocols.Tests
             var ranking = Wire.Decode<StructRoleAthleticRankingInfo>("080c 120908f1a204ba0102426f");
             Assert.Equal((12, 70001, "Bo"), (ranking.AthleticRanking, ranking.Enemy.Id, ranking.Enemy.RoleName));
             var award = Wire.Decode<StructAthleticAwardItem>("08b917 1002 1803");
-            Assert.Equal((3001, 2, 3), (award.ItemTempletId, award.Counts, award.Quailty));
+            Assert.Equal((3001, 2, 3), (award.ItemTempletId, award.Counts, award.Quality));
             var matrix = Wire.Decode<StructRoleMatrix>("0a0608f1a2041001 0a06080910021801");
             Assert.Equal(new[] { 70001, 9 }, matrix.MatrixInfo.ConvertAll(place => place.RoleId));
             Assert.Equal(new[] { 1, 2 }, matrix.MatrixInfo.ConvertAll(place => place.MatrixPosition));
@@ -74,7 +74,7 @@ namespace GameProtocols.Tests
                 "2a260a1e08011001186420b91728023001380a4005480350085801620510b91718020a0408021832");
             Assert.Equal((1, 2, 1, "21:00"), (shop.ShopId, shop.RefreshCounts, shop.CanUseFreeRefesh, shop.SysRefreshTime));
             var item = shop.ShopItems.ShopItems[0];
-            Assert.Equal((1, 1, 100, 3001, 2, 1), (item.Id, item.MoneyType, item.Price, item.ItemTempletId, item.ItemQuailty, item.ItemType));
+            Assert.Equal((1, 1, 100, 3001, 2, 1), (item.Id, item.MoneyType, item.Price, item.ItemTempletId, item.ItemQuality, item.ItemType));
             Assert.Equal((10, 5, 3, 8, 1), (item.Level, item.Counts, item.RemainCounts, item.Rebate, item.IsInstance));
             Assert.Equal((3001, 2), (item.ItemInfo.ItemTempletId, item.ItemInfo.ItemStreng));
             Assert.Equal((2, 50), (shop.ShopItems.ShopItems[1].Id, shop.ShopItems.ShopItems[1].Price));

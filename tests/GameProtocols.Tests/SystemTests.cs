@@ -17,7 +17,7 @@ namespace GameProtocols.Tests
             Assert.Equal((1, "Gift", "GM", "hi", 0, "2026-12-01"), (gift.Id, gift.Title, gift.Sender, gift.Content, gift.IsRead, gift.MailTime));
             Assert.Equal((100, 5, 3), (gift.MailContain.Coin, gift.MailContain.Gold, gift.MailContain.AthleticPoint));
             Assert.Equal(new[] { 3001, 3002 }, gift.MailContain.MailItems.ConvertAll(item => item.ItemTempletId));
-            Assert.Equal((2, 2), (gift.MailContain.MailItems[0].Counts, gift.MailContain.MailItems[1].Quailty));
+            Assert.Equal((2, 2), (gift.MailContain.MailItems[0].Counts, gift.MailContain.MailItems[1].Quality));
             Assert.Equal((2, "News", 1), (inbox.Mails[1].Id, inbox.Mails[1].Title, inbox.Mails[1].IsRead));
 
             Wire.AssertEncodes("08f0a204 1001", new MsgGetMailData { CharacterId = 70000, MailId = 1 });
