@@ -5,26 +5,26 @@ using System.ComponentModel;
 
 namespace game.service.data
 {
-    [Serializable, ProtoContract(Name = @"StructPayRecorde")]
-    public class StructPayRecorde : IExtensible
+    [Serializable, ProtoContract(Name = @"StructPayRecord")]
+    public class StructPayRecord : IExtensible
     {
-        private readonly List<int> _PayTypeIdRecordes = new List<int>();
-        [ProtoMember(1, Name = @"PayTypeIdRecordes", DataFormat = DataFormat.TwosComplement)]
-        public List<int> PayTypeIdRecordes
+        private readonly List<int> _PayTypeIdRecords = new List<int>();
+        [ProtoMember(1, Name = @"PayTypeIdRecords", DataFormat = DataFormat.TwosComplement)]
+        public List<int> PayTypeIdRecords
         {
             get
             {
-                return _PayTypeIdRecordes;
+                return _PayTypeIdRecords;
             }
         }
 
-        private readonly List<StructPayOnceTime> _PayRecordes = new List<StructPayOnceTime>();
-        [ProtoMember(2, Name = @"PayRecordes", DataFormat = DataFormat.Default)]
-        public List<StructPayOnceTime> PayRecordes
+        private readonly List<StructPayOnceTime> _PayRecords = new List<StructPayOnceTime>();
+        [ProtoMember(2, Name = @"PayRecords", DataFormat = DataFormat.Default)]
+        public List<StructPayOnceTime> PayRecords
         {
             get
             {
-                return _PayRecordes;
+                return _PayRecords;
             }
         }
 
@@ -148,33 +148,33 @@ namespace game.service.data
             }
         }
 
-        private int _PayLifeCatdGetFlg = default(int);
+        private int _PayLifeCardGetFlg = default(int);
         [DefaultValue(default(int))]
-        [ProtoMember(11, IsRequired = false, Name = @"PayLifeCatdGetFlg", DataFormat = DataFormat.TwosComplement)]
-        public int PayLifeCatdGetFlg
+        [ProtoMember(11, IsRequired = false, Name = @"PayLifeCardGetFlg", DataFormat = DataFormat.TwosComplement)]
+        public int PayLifeCardGetFlg
         {
             get
             {
-                return _PayLifeCatdGetFlg;
+                return _PayLifeCardGetFlg;
             }
             set
             {
-                _PayLifeCatdGetFlg = value;
+                _PayLifeCardGetFlg = value;
             }
         }
 
-        private int _PayLifeCatdGetGold = default(int);
-        [ProtoMember(12, IsRequired = false, Name = @"PayLifeCatdGetGold", DataFormat = DataFormat.TwosComplement)]
+        private int _PayLifeCardGetGold = default(int);
+        [ProtoMember(12, IsRequired = false, Name = @"PayLifeCardGetGold", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
-        public int PayLifeCatdGetGold
+        public int PayLifeCardGetGold
         {
             get
             {
-                return _PayLifeCatdGetGold;
+                return _PayLifeCardGetGold;
             }
             set
             {
-                _PayLifeCatdGetGold = value;
+                _PayLifeCardGetGold = value;
             }
         }
 

@@ -21,11 +21,11 @@ namespace game.service.data
       get { return _ResultInfo; }
       set { _ResultInfo = value; }
     }
-    private readonly global::System.Collections.Generic.List<int> _PayTypeIdRecordes = new global::System.Collections.Generic.List<int>();
-    [global::ProtoBuf.ProtoMemberAttribute(3, Name=@"PayTypeIdRecordes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<int> PayTypeIdRecordes
+    private readonly global::System.Collections.Generic.List<int> _PayTypeIdRecords = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMemberAttribute(3, Name=@"PayTypeIdRecords", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> PayTypeIdRecords
     {
-      get { return _PayTypeIdRecordes; }
+      get { return _PayTypeIdRecords; }
     }
   
     private int _PayMonthCardDays = default(int);
@@ -60,21 +60,21 @@ namespace game.service.data
       get { return _PayLifeCardFlg; }
       set { _PayLifeCardFlg = value; }
     }
-    private int _PayLifeCatdGetFlg = default(int);
-    [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"PayLifeCatdGetFlg", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    private int _PayLifeCardGetFlg = default(int);
+    [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"PayLifeCardGetFlg", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
-    public int PayLifeCatdGetFlg
+    public int PayLifeCardGetFlg
     {
-      get { return _PayLifeCatdGetFlg; }
-      set { _PayLifeCatdGetFlg = value; }
+      get { return _PayLifeCardGetFlg; }
+      set { _PayLifeCardGetFlg = value; }
     }
-    private int _PayLifeCatdGetGold = default(int);
-    [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"PayLifeCatdGetGold", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    private int _PayLifeCardGetGold = default(int);
+    [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"PayLifeCardGetGold", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
-    public int PayLifeCatdGetGold
+    public int PayLifeCardGetGold
     {
-      get { return _PayLifeCatdGetGold; }
-      set { _PayLifeCatdGetGold = value; }
+      get { return _PayLifeCardGetGold; }
+      set { _PayLifeCardGetGold = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -130,9 +130,9 @@ namespace GameProtocols.Tests
         {
             Wire.AssertEncodes("08f0a204", new MsgGetPayRecorderData { CharacterId = 70000 });
             var pay = Wire.Decode<MsgGetPayRecorderResult>("0a026f6b 1801 1804 2014 2801 3064 3801 48c801");
-            Assert.Equal(new[] { 1, 4 }, pay.PayTypeIdRecordes);
+            Assert.Equal(new[] { 1, 4 }, pay.PayTypeIdRecords);
             Assert.Equal(("ok", 20, 1, 100, 1, 0, 200), (pay.Result, pay.PayMonthCardDays, pay.PayMonthCardGetFlg,
-                pay.PayMonthCardGetGold, pay.PayLifeCardFlg, pay.PayLifeCatdGetFlg, pay.PayLifeCatdGetGold));
+                pay.PayMonthCardGetGold, pay.PayLifeCardFlg, pay.PayLifeCardGetFlg, pay.PayLifeCardGetGold));
 
             Wire.AssertEncodes("08f0a204", new MsgBuyCoinData { CharacterId = 70000 });
             var coin = Wire.Decode<MsgBuyCoinResult>("0a026f6b 18a09c01 2003");
@@ -145,11 +145,11 @@ namespace GameProtocols.Tests
             var vip = Wire.Decode<MsgSyncVipExpResult>("0a026f6b 10ac02 18e807 2002 2805 3004");
             Assert.Equal(("ok", 300, 1000, 2, 5, 4), (vip.Result, vip.Exp, vip.MaxExp, vip.Level, vip.FastFightTimes, vip.BuyCoinTimes));
 
-            var record = Wire.Decode<StructPayRecorde>("0801 0804 120a081e100118c086cfc906 120408061004 1824 2802 600c");
-            Assert.Equal(new[] { 1, 4 }, record.PayTypeIdRecordes);
-            Assert.Equal((30, 1, 1765000000), (record.PayRecordes[0].PayMoney, record.PayRecordes[0].PayType, record.PayRecordes[0].PayTime));
-            Assert.Equal((6, 4), (record.PayRecordes[1].PayMoney, record.PayRecordes[1].PayType));
-            Assert.Equal((36, 2, 12), (record.PayMoneyTotal, record.PayMoneyTimes, record.PayLifeCatdGetGold));
+            var record = Wire.Decode<StructPayRecord>("0801 0804 120a081e100118c086cfc906 120408061004 1824 2802 600c");
+            Assert.Equal(new[] { 1, 4 }, record.PayTypeIdRecords);
+            Assert.Equal((30, 1, 1765000000), (record.PayRecords[0].PayMoney, record.PayRecords[0].PayType, record.PayRecords[0].PayTime));
+            Assert.Equal((6, 4), (record.PayRecords[1].PayMoney, record.PayRecords[1].PayType));
+            Assert.Equal((36, 2, 12), (record.PayMoneyTotal, record.PayMoneyTimes, record.PayLifeCardGetGold));
         }
     }
 }
