@@ -360,13 +360,13 @@ namespace game.service.data
             set { _PetSoul = value; }
         }
 
-        private int _PetFreeRxtractTime = default(int);
-        [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name = @"PetFreeRxtractTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        private int _PetFreeExtractTime = default(int);
+        [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name = @"PetFreeExtractTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int PetFreeRxtractTime
+        public int PetFreeExtractTime
         {
-            get { return _PetFreeRxtractTime; }
-            set { _PetFreeRxtractTime = value; }
+            get { return _PetFreeExtractTime; }
+            set { _PetFreeExtractTime = value; }
         }
 
         private int _PetExtractTimes = default(int);

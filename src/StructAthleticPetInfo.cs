@@ -188,13 +188,13 @@ namespace game.service.data
             set { _Level = value; }
         }
 
-        private int _PetTemletId = default(int);
-        [global::ProtoBuf.ProtoMemberAttribute(21, IsRequired = false, Name = @"PetTemletId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        private int _PetTempletId = default(int);
+        [global::ProtoBuf.ProtoMemberAttribute(21, IsRequired = false, Name = @"PetTempletId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int PetTemletId
+        public int PetTempletId
         {
-            get { return _PetTemletId; }
-            set { _PetTemletId = value; }
+            get { return _PetTempletId; }
+            set { _PetTempletId = value; }
         }
 
         private readonly global::System.Collections.Generic.List<StructItemInfo> _EquipmentInfo = new global::System.Collections.Generic.List<StructItemInfo>();

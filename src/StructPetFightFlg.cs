@@ -26,13 +26,13 @@ namespace game.service.data
             set { _FightFlg = value; }
         }
 
-        private int _PetTemletId = 0;
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"PetTemletId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        private int _PetTempletId = 0;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"PetTempletId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(0)]
-        public int PetTemletId
+        public int PetTempletId
         {
-            get { return _PetTemletId; }
-            set { _PetTemletId = value; }
+            get { return _PetTempletId; }
+            set { _PetTempletId = value; }
         }
 
         private int _Level = default(int);

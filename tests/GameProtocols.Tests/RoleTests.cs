@@ -23,9 +23,9 @@ namespace GameProtocols.Tests
             var flags = Wire.Decode<MsgSetFightPetResult>("0a026f6b 120d0809100118a11f201628024003 1207080a100018a21f");
             Assert.Equal("ok", flags.Result);
             var fighting = flags.PetFightFlgs[0];
-            Assert.Equal((9, 1, 4001, 22, 2, 3), (fighting.PetId, fighting.FightFlg, fighting.PetTemletId,
+            Assert.Equal((9, 1, 4001, 22, 2, 3), (fighting.PetId, fighting.FightFlg, fighting.PetTempletId,
                 fighting.Level, fighting.FightIndex, fighting.Quality));
-            Assert.Equal((10, 0, 4002), (flags.PetFightFlgs[1].PetId, flags.PetFightFlgs[1].FightFlg, flags.PetFightFlgs[1].PetTemletId));
+            Assert.Equal((10, 0, 4002), (flags.PetFightFlgs[1].PetId, flags.PetFightFlgs[1].FightFlg, flags.PetFightFlgs[1].PetTempletId));
 
             var cultivate = Wire.Decode<StructPetCultivate>("0864 1014 180f 200a");
             Assert.Equal((100, 20, 15, 10), (cultivate.CultivateHp, cultivate.CultivateAtk,

@@ -22,9 +22,9 @@ namespace GameProtocols.Tests
             Assert.Equal(new[] { 41, 42 }, role.EquipmentInfo.ConvertAll(item => item.ItemId));
             Assert.Equal((1, 2), (role.GodBeast.AzureDragon.GodBeastType, role.GodBeast.AzureDragon.Level));
             var pet = enemy.EnemyPets[0];
-            Assert.Equal((2000, "Fox", 4001, 1, 70001, 2, 41), (pet.FightPower, pet.RoleName, pet.PetTemletId,
+            Assert.Equal((2000, "Fox", 4001, 1, 70001, 2, 41), (pet.FightPower, pet.RoleName, pet.PetTempletId,
                 pet.FightIndex, pet.RoleID, pet.CyLevel, pet.EquipmentInfo[0].ItemId));
-            Assert.Equal(4002, enemy.EnemyPets[1].PetTemletId);
+            Assert.Equal(4002, enemy.EnemyPets[1].PetTempletId);
             Assert.Equal((70001, 1, 0), (enemy.MatrixInfo[0].RoleId, enemy.MatrixInfo[0].MatrixPosition, enemy.MatrixInfo[0].FightIndex));
             Assert.Equal((9, 2, 1), (enemy.MatrixInfo[1].RoleId, enemy.MatrixInfo[1].MatrixPosition, enemy.MatrixInfo[1].FightIndex));
 
