@@ -9,7 +9,7 @@ namespace game.service.data
     {
         private global::ProtoBuf.IExtension extensionObject;
         private int _CharacterId = default(int);
-        private int _BowbType = default(int);
+        private int _BombType = default(int);
 
         public MsgBombMineData() {}
 
@@ -21,12 +21,12 @@ namespace game.service.data
             set { _CharacterId = value; }
         }
 
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"BowbType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"BombType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int BowbType
+        public int BombType
         {
-            get { return _BowbType; }
-            set { _BowbType = value; }
+            get { return _BombType; }
+            set { _BombType = value; }
         }
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -11,7 +11,7 @@ namespace game.service.data
         private global::ProtoBuf.IExtension extensionObject;
         private string _Result = "";
         private string _ResultMsg = "";
-        private int _MineItemTempleteId = default(int);
+        private int _MineItemTempletId = default(int);
         private int _MineItemNums = default(int);
         private int _MineExp = default(int);
         private readonly List<StructLootInfo> _LootInfo = new List<StructLootInfo>();
@@ -34,12 +34,12 @@ namespace game.service.data
             set { _ResultMsg = value; }
         }
         
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"MineItemTempleteId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"MineItemTempletId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int MineItemTempleteId
+        public int MineItemTempletId
         {
-            get { return _MineItemTempleteId; }
-            set { _MineItemTempleteId = value; }
+            get { return _MineItemTempletId; }
+            set { _MineItemTempletId = value; }
         }
         
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"MineItemNums", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

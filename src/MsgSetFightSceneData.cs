@@ -20,13 +20,13 @@ namespace game.service.data
       get { return _CharacterId; }
       set { _CharacterId = value; }
     }
-    private int _SeceneId = default(int);
+    private int _SceneId = default(int);
     [DefaultValue(default(int))]
-    [ProtoMember(2, IsRequired = false, Name=@"SeceneId", DataFormat = DataFormat.TwosComplement)]
-    public int SeceneId
+    [ProtoMember(2, IsRequired = false, Name=@"SceneId", DataFormat = DataFormat.TwosComplement)]
+    public int SceneId
     {
-      get { return _SeceneId; }
-      set { _SeceneId = value; }
+      get { return _SceneId; }
+      set { _SceneId = value; }
     }
     private int _GuanQiaId = default(int);
     [DefaultValue(default(int))]

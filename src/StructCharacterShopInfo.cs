@@ -26,13 +26,13 @@ namespace game.service.data
             set { _RefreshCounts = value; }
         }
 
-        private int _CanUseFreeRefesh = default(int);
-        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"CanUseFreeRefesh", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        private int _CanUseFreeRefresh = default(int);
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"CanUseFreeRefresh", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int CanUseFreeRefesh
+        public int CanUseFreeRefresh
         {
-            get { return _CanUseFreeRefesh; }
-            set { _CanUseFreeRefesh = value; }
+            get { return _CanUseFreeRefresh; }
+            set { _CanUseFreeRefresh = value; }
         }
 
         private string _SysRefreshTime = "";

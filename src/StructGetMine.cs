@@ -8,17 +8,17 @@ namespace game.service.data
     public class StructGetMine : global::ProtoBuf.IExtensible
     {
         private global::ProtoBuf.IExtension extensionObject;
-        private int _MineItemTempleteId = default(int);
+        private int _MineItemTempletId = default(int);
         private int _MineItemNums = default(int);
 
         public StructGetMine() {}
 
-        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"MineItemTempleteId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"MineItemTempletId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int MineItemTempleteId
+        public int MineItemTempletId
         {
-            get { return _MineItemTempleteId; }
-            set { _MineItemTempleteId = value; }
+            get { return _MineItemTempletId; }
+            set { _MineItemTempletId = value; }
         }
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"MineItemNums", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -64,7 +64,7 @@ namespace GameProtocols.Tests
         [Fact]
         public void Job07_FightSettings()
         {
-            Wire.AssertEncodes("08f0a204 1002 180f", new MsgSetFightSceneData { CharacterId = 70000, SeceneId = 2, GuanQiaId = 15 });
+            Wire.AssertEncodes("08f0a204 1002 180f", new MsgSetFightSceneData { CharacterId = 70000, SceneId = 2, GuanQiaId = 15 });
             Assert.Equal("ok", Wire.Decode<MsgSetFightSceneResult>("0a026f6b").Result);
 
             Wire.AssertEncodes("08f0a204", new MsgAddFightBossTimesData { CharacterId = 70000 });

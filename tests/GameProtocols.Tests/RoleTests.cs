@@ -79,7 +79,7 @@ namespace GameProtocols.Tests
 
             Wire.AssertEncodes("08f0a204 1001", new MsgHarvestMineData { CharacterId = 70000, MineId = 1 });
             var harvest = Wire.Decode<MsgHarvestMineResult>("0a026f6b 188927 2006 280c 32050889271006 3205088a271001");
-            Assert.Equal(("ok", 5001, 6, 12), (harvest.Result, harvest.MineItemTempleteId, harvest.MineItemNums, harvest.MineExp));
+            Assert.Equal(("ok", 5001, 6, 12), (harvest.Result, harvest.MineItemTempletId, harvest.MineItemNums, harvest.MineExp));
             Assert.Equal((5001, 6, 5002, 1), (harvest.LootInfo[0].ItemId, harvest.LootInfo[0].ItemCount,
                 harvest.LootInfo[1].ItemId, harvest.LootInfo[1].ItemCount));
 
@@ -91,11 +91,11 @@ namespace GameProtocols.Tests
             var cleared = Wire.Decode<MsgClearTimeMineResult>("0a026f6b 1802 2014 2801");
             Assert.Equal(("ok", 2, 20, 1), (cleared.Result, cleared.MineId, cleared.ExpendGold, cleared.MinersClearCDTimes));
 
-            Wire.AssertEncodes("08f0a204 1001", new MsgBombMineData { CharacterId = 70000, BowbType = 1 });
+            Wire.AssertEncodes("08f0a204 1001", new MsgBombMineData { CharacterId = 70000, BombType = 1 });
             var bombed = Wire.Decode<MsgBombMineResult>("0a026f6b 1204626f6f6d 1a051889272002 1a05188b272001");
             Assert.Equal(("ok", "boom"), (bombed.Result, bombed.ResultMsg));
-            Assert.Equal((5001, 2, 5003, 1), (bombed.Mines[0].MineItemTempleteId, bombed.Mines[0].MineItemNums,
-                bombed.Mines[1].MineItemTempleteId, bombed.Mines[1].MineItemNums));
+            Assert.Equal((5001, 2, 5003, 1), (bombed.Mines[0].MineItemTempletId, bombed.Mines[0].MineItemNums,
+                bombed.Mines[1].MineItemTempletId, bombed.Mines[1].MineItemNums));
         }
     }
 }

@@ -72,7 +72,7 @@ namespace GameProtocols.Tests
         {
             var shop = Wire.Decode<StructCharacterShopInfo>("0801 1002 1801 220532313a3030 " +
                 "2a260a1e08011001186420b91728023001380a4005480350085801620510b91718020a0408021832");
-            Assert.Equal((1, 2, 1, "21:00"), (shop.ShopId, shop.RefreshCounts, shop.CanUseFreeRefesh, shop.SysRefreshTime));
+            Assert.Equal((1, 2, 1, "21:00"), (shop.ShopId, shop.RefreshCounts, shop.CanUseFreeRefresh, shop.SysRefreshTime));
             var item = shop.ShopItems.ShopItems[0];
             Assert.Equal((1, 1, 100, 3001, 2, 1), (item.Id, item.MoneyType, item.Price, item.ItemTempletId, item.ItemQuality, item.ItemType));
             Assert.Equal((10, 5, 3, 8, 1), (item.Level, item.Counts, item.RemainCounts, item.Rebate, item.IsInstance));
