@@ -156,9 +156,9 @@ namespace game.service.data {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StructChaMiningInfo")]
   public class StructChaMiningInfo : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
-    private int _MineLevel = (int)1;
+    private int _MineLevel = 1;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"MineLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int MineLevel {
       get { return _MineLevel; }
       set { _MineLevel = value; }
@@ -177,9 +177,9 @@ namespace game.service.data {
       get { return _Miners; }
       set { _Miners = value; }
     }
-    private int _MinersMax = (int)1;
+    private int _MinersMax = 1;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"MinersMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int MinersMax {
       get { return _MinersMax; }
       set { _MinersMax = value; }
@@ -197,9 +197,9 @@ namespace game.service.data {
       get { return _MineInfo; }
     }
   
-    private int _MinersClearCDTimes = (int)2;
+    private int _MinersClearCDTimes = 2;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"MinersClearCDTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)2)]
+    [global::System.ComponentModel.DefaultValue(2)]
     public int MinersClearCDTimes {
       get { return _MinersClearCDTimes; }
       set { _MinersClearCDTimes = value; }

@@ -12,7 +12,7 @@ namespace game.service.data
 			set { _CharacterId = value; }
 		}
 		private int? _CharacterId;
-		private const int __default_FightType = (int)1;
+		private const int __default_FightType = 1;
 		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"FightType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(__default_FightType)]
 		public int FightType

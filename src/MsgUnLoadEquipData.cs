@@ -28,8 +28,8 @@ namespace game.service.data
       get { return _EquipPosition; }
       set { _EquipPosition = value; }
     }
-    private int _EquipType = (int)1;
-    [DefaultValue((int)1)]
+    private int _EquipType = 1;
+    [DefaultValue(1)]
     [ProtoMember(3, IsRequired = false, Name=@"EquipType", DataFormat = DataFormat.TwosComplement)]
     public int EquipType
     {

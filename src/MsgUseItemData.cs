@@ -37,9 +37,9 @@ namespace game.service.data
       get { return _EquipPosition; }
       set { _EquipPosition = value; }
     }
-    private int _EquipType = (int)1;
+    private int _EquipType = 1;
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"EquipType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int EquipType
     {
       get { return _EquipType; }
